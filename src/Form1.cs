@@ -534,7 +534,7 @@ namespace Imagis
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 ConfirmChanges();
-                OpenFile(openFileDialog1.FileName);
+                if (!OpenFile(openFileDialog1.FileName)) return;
                 InvalidateGrid();
                 RefreshImage();
                 dataGridView1.CurrentCell = dataGridView1[4, 0];
@@ -807,8 +807,8 @@ namespace Imagis
                 string[] localData = Directory.GetFiles(Application.StartupPath + @"\Templates\" + Imagis.Properties.Settings.Default.galleryStyle.ToString() + @"\img");
                 for (int i = 0; i < localData.Length; i++)
                 {
-                    File.Copy(localData[i], path + @"\Data\img\" + localData[i].Substring(localData[i].LastIndexOf('\\')));
-                    File.Copy(localData[i], path + @"\img\" + localData[i].Substring(localData[i].LastIndexOf('\\')));
+                    File.Copy(localData[i], path + @"\Data\img\" + Path.GetFileName(localData[i]));
+                    File.Copy(localData[i], path + @"\img\" + Path.GetFileName(localData[i]));
                 }
                 progressBar1.Visible = true;
                 progressBar1.Maximum = data.Count;
@@ -820,7 +820,7 @@ namespace Imagis
                     ileZdjWieKol++;
                     im.Image = Image.FromStream(data[i].ImgStream);
 
-                    im.Image.Save(path + @"\Data\" + i.ToString() + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                    im.Image.Save((path + @"\Data\" + i.ToString() + ".jpg").Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Jpeg);
                     Random rnd = new Random();
                     if (fileSource.Text.IndexOf("<!--EFFECTSQS") >= 0)
                     {                    
@@ -837,7 +837,7 @@ namespace Imagis
 
                     //fixed size image                          
                         im.Image = Filters.resizeImage(im.Image, new Size(Imagis.Properties.Settings.Default.imgWidth, Imagis.Properties.Settings.Default.imgHeight), Imagis.Properties.Settings.Default.ImgProportional);
-                    im.Image.Save(path + @"\Data\" + i.ToString() + "s.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                    im.Image.Save((path + @"\Data\" + i.ToString() + "s.jpg").Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Jpeg);
                     //generate new content
                     string fileContent = new_file;
                     fileContent += "<table   width =100% border=0 cellPadding=0 cellSpacing=5 >";
@@ -983,7 +983,7 @@ namespace Imagis
                         proverkaBitmap = Filters.ConvertBMP(proverkaBitmap, 64);
 
                         string tmp = openFileDialog1.FileNames[i];
-                        string[] s = tmp.Split(new char[] { '\\' });
+                        string[] s = tmp.Split(new char[] { '\\', '/' });
                         data.Add(new Album(s[s.Length-1], DateTime.Now, "", mem2, proverkaBitmap)); //description     
                     }
                     catch
@@ -1119,7 +1119,6 @@ namespace Imagis
                         data.RemoveAt((delForEnum[i]));
                     }
                     currentRow -= rowDel;
-                    dataGridView1.DataSource = null;
                     InvalidateGrid();
                     if( currentRow >= 0)
                         dataGridView1.CurrentCell = dataGridView1[4, currentRow];
@@ -1242,7 +1241,6 @@ namespace Imagis
         }
         private void Reverse()
         {
-            dataGridView1.DataSource = null;
             data.Reverse();
             InvalidateGrid();          
             dataGridView1.Select();

@@ -1,0 +1,12 @@
+using System;
+using System.Windows.Forms;
+namespace Imagis
+{
+    public partial class FormImgDesc : Form
+    {
+        public FormImgDesc()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+namespace Imagis
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            if (args.Length == 1)
+                Application.Run(new Form1(args[0]));
+            else
+                Application.Run(new Form1());
+        }
+    }
+}
