@@ -393,7 +393,7 @@ namespace Imagis
         
         private void RotateFlip(byte nr)
         {
-            Bitmap transformed = (Bitmap)img.Image;       
+            Bitmap transformed = (Bitmap)img.Image.Clone(); // libgdiplus crashes or fails turning a picture in place once it was drawn
            
             switch (nr)
             {
@@ -410,6 +410,7 @@ namespace Imagis
                     transformed.RotateFlip(RotateFlipType.Rotate180FlipX);
                     break;                   
             }
+            img.Image = transformed;
             CenterImage();            
             img.Invalidate();            
             changed = true;

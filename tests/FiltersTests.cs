@@ -174,6 +174,7 @@ namespace Imagis.Tests
                 b.Save(Path.Combine(pictures, "halves.png"), ImageFormat.Png);
             }
             NewGallery("halves.png");
+            Ui.Settle();
             Ui.Handle(form, "flipToolStripMenuItem_Click", Ui.Get<ToolStripMenuItem>(form, "flip270ToolStripMenuItem"));
             Assert.IsTrue(Near(Color.Red, ShownPixel(5, 15)), "flipped horizontally");
 
