@@ -110,7 +110,7 @@ namespace Imagis.Tests
             Click(dialog, button);
         }
 
-        /// <summary>A folder of pictures: a.png 40x30 red, b.png 30x40 green, c.png 50x50 blue, and more named</summary>
+        /// <summary>A folder of pictures: a.png 40x30 red, b.png 30x40 green, c.png 50x50 blue</summary>
         public static string Pictures()
         {
             string dir = Path.Combine(Path.GetTempPath(), "imagis-tests-" + Guid.NewGuid().ToString("N"));
