@@ -536,6 +536,7 @@ namespace Imagis
             {
                 ConfirmChanges();
                 if (!OpenFile(openFileDialog1.FileName)) return;
+                currentRow = 0;
                 InvalidateGrid();
                 RefreshImage();
                 dataGridView1.CurrentCell = dataGridView1[4, 0];
@@ -1120,6 +1121,7 @@ namespace Imagis
                         data.RemoveAt((delForEnum[i]));
                     }
                     currentRow -= rowDel;
+                    ((CurrencyManager)BindingContext[data]).Refresh();
                     InvalidateGrid();
                     if( currentRow >= 0)
                         dataGridView1.CurrentCell = dataGridView1[4, currentRow];
@@ -1298,7 +1300,8 @@ namespace Imagis
             InvalidateGrid();
             dataGridView1.Invalidate();
             RefreshImage();
-            dataGridView1.CurrentCell = dataGridView1[4, 0];
+            if (data.Count > 0)
+                dataGridView1.CurrentCell = dataGridView1[4, 0];
         }
         private void bHomePage_Click(object sender, EventArgs e)
         {

@@ -117,20 +117,64 @@ namespace Imagis.Tests
         [Test]
         public void DeleteRemovesTheSelectedItemsOnlyAfterYes()
         {
-            NewGallery("a.png", "b.png", "c.png");
+            Ui.Picture(pictures, "d.png", 20, 20, Color.White);
+            NewGallery("a.png", "b.png", "c.png", "d.png");
             Grid.CurrentCell = Grid[4, 1];
             Ui.Answer(d => Ui.Click(d, "No"));
             Ui.Handle(form, "button5_Click");
-            Assert.AreEqual(3, form.data.Count);
+            Assert.AreEqual(4, form.data.Count);
 
             Ui.Answer(d => Ui.Click(d, "Yes"));
             Ui.Handle(form, "button5_Click");
-            CollectionAssert.AreEqual(new[] { "a.png", "c.png" }, Names());
+            CollectionAssert.AreEqual(new[] { "a.png", "c.png", "d.png" }, Names());
+
+            Grid.CurrentCell = Grid[4, 2];
+            Ui.Call(form, "dataGridView1_CellClick", Grid, new DataGridViewCellEventArgs(4, 2));
+            Ui.Answer(d => Ui.Click(d, "Yes"));
+            Ui.Handle(form, "button5_Click");
+            CollectionAssert.AreEqual(new[] { "a.png", "c.png" }, Names(), "the last one deleted");
+            Assert.AreEqual(2, Grid.Rows.Count);
+            Assert.AreEqual(new Size(50, 50), Shown.Size);
+            Assert.AreEqual("Image name: c.png     Images Count: 2", Ui.Get<Label>(form, "imgName").Text);
 
             Ui.Handle(form, "selectAllToolStripMenuItem_Click");
             Ui.Answer(d => Ui.Click(d, "Yes"));
             Ui.Handle(form, "button5_Click");
             Assert.AreEqual(0, form.data.Count);
+        }
+
+        [Test]
+        public void CancelledNewGalleryLeavesAnEmptyGallery()
+        {
+            NewGallery("a.png", "b.png");
+            Ui.Answer(m => Ui.Click(m, "No"), d => { Ui.Settle(); Ui.Click(d, "Cancel"); });
+            Ui.Handle(form, "mNewGallery_Click");
+            Assert.AreEqual(0, form.data.Count);
+            Assert.AreEqual(0, Grid.Rows.Count);
+            Ui.Handle(form, "timer1_Tick");
+            Assert.IsFalse(Ui.Get<Panel>(form, "panelTop").Enabled);
+            Assert.IsFalse(Ui.Get<ToolStripMenuItem>(form, "saveAsToolStripMenuItem").Enabled);
+
+            Ui.Answer(m => Ui.Click(m, "No"), d => Ui.ChooseFiles(d, "Open", pictures, "c.png"));
+            Ui.Handle(form, "mNewGallery_Click");
+            CollectionAssert.AreEqual(new[] { "c.png" }, Names());
+            Assert.AreEqual(new Size(50, 50), Shown.Size);
+        }
+
+        [Test]
+        public void OpenGalleryShowsItsFirstPicture()
+        {
+            NewGallery("a.png", "b.png", "c.png");
+            Ui.Answer(d => Ui.ChooseFiles(d, "Save", pictures, "trip.alb"));
+            Ui.Handle(form, "saveAsToolStripMenuItem_Click");
+            Ui.Handle(form, "button4_Click");
+            Assert.AreEqual(new Size(50, 50), Shown.Size);
+
+            Ui.Answer(d => Ui.ChooseFiles(d, "Open", pictures, "trip.alb"));
+            Ui.Handle(form, "openToolStripMenuItem_Click");
+            Assert.AreEqual(0, Grid.CurrentCell.RowIndex);
+            Assert.AreEqual(new Size(40, 30), Shown.Size);
+            Assert.AreEqual("Image name: a.png     Images Count: 3", Ui.Get<Label>(form, "imgName").Text);
         }
 
         [Test]
