@@ -208,6 +208,7 @@ namespace Imagis
                     gfx.DrawImage(pictureBox1.Image, new Rectangle(0, 0, tileSize, tileSize), new Rectangle(x, y, tileSize, tileSize), GraphicsUnit.Pixel);
                     g.DrawImage(tile, x, y);
                     gfx.Dispose();
+                    tile.Dispose();
                 }
             }
             changed = true;
@@ -218,6 +219,7 @@ namespace Imagis
            int tileHeight = 1;
             int tileLeft = 0;
             Bitmap bmp = new Bitmap(img.Image.Width, img.Image.Height);
+            Image source = img.Image;
             img.Image = bmp;
             
            int sin = 3;           
@@ -227,9 +229,9 @@ namespace Imagis
             
             for (int tileY = 0; tileY < img.Image.Height; tileY += tileHeight)
             {
-                tileLeft = (int)Math.Sin(angle);
+                tileLeft = (int)(Math.Sin(angle) * sin);
 
-                g.DrawImage(img.Image, new Rectangle(tileLeft, tileY, img.Image.Width, tileHeight), new Rectangle(0, tileY, img.Image.Width, tileHeight), GraphicsUnit.Pixel);
+                g.DrawImage(source, new Rectangle(tileLeft, tileY, img.Image.Width, tileHeight), new Rectangle(0, tileY, img.Image.Width, tileHeight), GraphicsUnit.Pixel);
                 angle += 100;
             }
 
@@ -240,7 +242,7 @@ namespace Imagis
         {
             if (e.KeyValue == 113) zoomIn();
             if (e.KeyValue == 114) zoomOut();
-            if (e.KeyValue == 27)
+            if (e.KeyValue == 27 && mode == Mode.FullScreen)
             {
                 mode = Mode.Fit;
                 FormBorderStyle = FormBorderStyle.Sizable;
@@ -429,13 +431,17 @@ namespace Imagis
             modeBrowse = ModeBrowse.Album;            
             try
             {                
-                FileStream fs = new FileStream(filename, FileMode.Open);                               
-                BinaryFormatter bf = new BinaryFormatter();             
+                List<Album> opened;
+                using (FileStream fs = new FileStream(filename, FileMode.Open))
+                {
+                    BinaryFormatter bf = new BinaryFormatter();
+                    bf.Binder = new AlbumBinder();
+                    opened = (List<Album>)bf.Deserialize(fs);
+                }
                 dataGridView1.DataSource = null;
                 if (data != null) data.Clear();
                 dataGridView1.DataSource = data;
-                data = (List<Album>)bf.Deserialize(fs);
-                fs.Close();
+                data = opened;
                 dataGridView1.DataSource = data;
                 projPath = filename;
                 albumChanged = false;
@@ -454,8 +460,8 @@ namespace Imagis
                 projName = saveFileDialog1.FileName;
                 projPath = saveFileDialog1.FileName;
                 Save(saveFileDialog1.FileName);
+                albumChanged = false;
             }
-            albumChanged = false;
         }
         private void Save( string projdir)
         {
@@ -466,10 +472,11 @@ namespace Imagis
                     SaveAs();
                     return;
                 }
-                FileStream fs = new FileStream(projdir, FileMode.Create);
-                BinaryFormatter bf = new BinaryFormatter();
-                bf.Serialize(fs, data);
-                fs.Close();
+                using (FileStream fs = new FileStream(projdir, FileMode.Create))
+                {
+                    BinaryFormatter bf = new BinaryFormatter();
+                    bf.Serialize(fs, data);
+                }
                 bWasSerialized = true;
             }
             else
@@ -535,11 +542,16 @@ namespace Imagis
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 ConfirmChanges();
-                if (!OpenFile(openFileDialog1.FileName)) return;
+                if (!OpenFile(openFileDialog1.FileName))
+                {
+                    MessageBox.Show("Error. Gallery can't be opened:\n" + openFileDialog1.FileName);
+                    return;
+                }
                 currentRow = 0;
                 InvalidateGrid();
                 RefreshImage();
-                dataGridView1.CurrentCell = dataGridView1[4, 0];
+                if (data.Count > 0)
+                    dataGridView1.CurrentCell = dataGridView1[4, 0];
             }
         }
         private void img_Click(object sender, EventArgs e)
@@ -548,7 +560,7 @@ namespace Imagis
 
         private unsafe void Histogram()
         {
-            Bitmap sourceImage = new Bitmap(100,100);
+            Bitmap sourceImage = new Bitmap(img.Image);
             BitmapData sourceData = sourceImage.LockBits(
                       new Rectangle(0, 0, sourceImage.Width, sourceImage.Height),
                       ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
@@ -587,7 +599,7 @@ namespace Imagis
                 g.DrawLine(new Pen(Brushes.Red), new Point(i, bmp.Height), new Point(i, histR[i]));
                 g.DrawLine(new Pen(Brushes.Green), new Point(i, bmp.Height), new Point(i, histG[i]));
             }
-            bmp.Save(@"C:\b.png");
+            bmp.Save(Path.Combine(Application.StartupPath, "b.png"));
         }
         private void FullScreen()
         {            
@@ -745,7 +757,8 @@ namespace Imagis
                     changed = true;
                     break;
                 case "reset":
-                    im = Image.FromStream((System.IO.Stream)data[currentRow].ImgStream);
+                    if (data != null && currentRow < data.Count)
+                        im = Image.FromStream((System.IO.Stream)data[currentRow].ImgStream);
                     break;
             }
             return im;
@@ -826,7 +839,8 @@ namespace Imagis
                     Random rnd = new Random();
                     if (fileSource.Text.IndexOf("<!--EFFECTSQS") >= 0)
                     {                    
-                        string efekty = fileSource.Text.Substring(fileSource.Text.IndexOf('(') + 1, fileSource.Text.IndexOf(')') - fileSource.Text.IndexOf('(') - 1);
+                        int effectsPosition = fileSource.Text.IndexOf("<!--EFFECTSQS");
+                        string efekty = fileSource.Text.Substring(fileSource.Text.IndexOf('(', effectsPosition) + 1, fileSource.Text.IndexOf(')', effectsPosition) - fileSource.Text.IndexOf('(', effectsPosition) - 1);
                         string[] efekt = efekty.Split(new Char[] { ',' });
                         
                         for (int k = 0; k < efekt.Length; k++)
@@ -1351,7 +1365,7 @@ namespace Imagis
         }
         private void ShowDialogImgDesc()
         {
-            if (currentRow < 0)
+            if (currentRow < 0 || data == null || currentRow >= data.Count)
                 return;
             
             FormImgDesc fd = new FormImgDesc();
@@ -1386,8 +1400,8 @@ namespace Imagis
             {
                 try
                 {
-                    WebGalery(folderBrowserDialog1.SelectedPath + @"\QusmartWebGallery");
-                    MessageBox.Show("Ok. Gallery was saved in:\n" + folderBrowserDialog1.SelectedPath + @"\QusmartWebGallery");
+                    if (WebGalery(folderBrowserDialog1.SelectedPath + @"\QusmartWebGallery"))
+                        MessageBox.Show("Ok. Gallery was saved in:\n" + folderBrowserDialog1.SelectedPath + @"\QusmartWebGallery");
                 }
                 catch
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -188,6 +189,28 @@ namespace Imagis.Tests
             Ui.Handle(form, "flipToolStripMenuItem_Click", Ui.Get<ToolStripMenuItem>(form, "flipToolStripMenuItem1"));
             Assert.AreEqual(new Size(40, 30), Shown.Size, "rotated right");
             Assert.IsTrue(form.albumChanged);
+        }
+
+        [Test]
+        public void WaterAndHistogramReadTheShownPicture()
+        {
+            NewGallery("a.png", "b.png");
+            Ui.Handle(form, "waterToolStripMenuItem_Click");
+            Assert.IsTrue(Near(Color.Red, ShownPixel()), "water: " + ShownPixel());
+            Assert.IsTrue(Enumerable.Range(0, 30).Any(y => ShownPixel(0, y).A == 0 || ShownPixel(39, y).A == 0), "rows are shifted");
+
+            string file = Path.Combine(Application.StartupPath, "b.png");
+            Color[] histograms = new Color[2];
+            string[] shows = { "button1_Click", "button3_Click" };
+            for (int i = 0; i < 2; i++)
+            {
+                Ui.Handle(form, shows[i]);
+                Ui.Handle(form, "histogramToolStripMenuItem_Click");
+                using (Bitmap histogram = new Bitmap(new MemoryStream(File.ReadAllBytes(file))))
+                    histograms[i] = histogram.GetPixel(0, 100);
+                File.Delete(file);
+            }
+            Assert.AreNotEqual(histograms[0], histograms[1], "red and green pictures");
         }
 
         [Test]

@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -66,9 +68,26 @@ namespace Imagis.Tests
             string file = Path.Combine(pictures, "notes.alb");
             File.WriteAllText(file, "not an album");
             NewGallery("a.png", "b.png");
-            Ui.Answer(d => Ui.ChooseFiles(d, "Open", pictures, "notes.alb"), m => Ui.Click(m, "No"));
+            string said = null;
+            Ui.Answer(d => Ui.ChooseFiles(d, "Open", pictures, "notes.alb"), m => Ui.Click(m, "No"),
+                m => { said = Ui.Get<string>(m, "msgbox_text"); Ui.Click(m, "OK"); });
             Ui.Handle(form, "openToolStripMenuItem_Click");
+            StringAssert.StartsWith("Error.", said);
+            CollectionAssert.AreEqual(new[] { "a.png", "b.png" }, Names(), "the open gallery is kept");
             Assert.IsFalse(new Form1().OpenFile(file));
+
+            using (FileStream fs = File.Create(file))
+                new BinaryFormatter().Serialize(fs, new NotAPicture());
+            Assert.IsFalse(new Form1().OpenFile(file));
+            Assert.IsFalse(NotAPicture.Built, "a type that no gallery holds is not built");
+            File.Delete(file);
+        }
+        [Serializable]
+        public class NotAPicture
+        {
+            public static bool Built;
+            [OnDeserialized]
+            void Done(StreamingContext context) { Built = true; }
         }
 
         [Test]
@@ -175,6 +194,14 @@ namespace Imagis.Tests
             Assert.AreEqual(0, Grid.CurrentCell.RowIndex);
             Assert.AreEqual(new Size(40, 30), Shown.Size);
             Assert.AreEqual("Image name: a.png     Images Count: 3", Ui.Get<Label>(form, "imgName").Text);
+
+            Ui.Handle(form, "selectAllToolStripMenuItem_Click");
+            Ui.Answer(d => Ui.Click(d, "Yes"));
+            Ui.Handle(form, "button5_Click");
+            Ui.Handle(form, "saveGalleryToolStripMenuItem_Click");
+            Ui.Answer(d => Ui.ChooseFiles(d, "Open", pictures, "trip.alb"));
+            Ui.Handle(form, "openToolStripMenuItem_Click");
+            Assert.AreEqual(0, Grid.Rows.Count, "a gallery saved with no pictures");
         }
 
         [Test]
@@ -202,6 +229,9 @@ namespace Imagis.Tests
         {
             string file = Path.Combine(pictures, "exit.alb");
             NewGallery("a.png");
+            Ui.Answer(d => { Ui.Settle(); Ui.Click(d, "Cancel"); });
+            Ui.Handle(form, "saveAsToolStripMenuItem_Click");
+            Assert.IsTrue(form.albumChanged, "Save As cancelled");
             Ui.Answer(d => Ui.ChooseFiles(d, "Save", pictures, "exit.alb"));
             Ui.Handle(form, "saveGalleryToolStripMenuItem_Click");
             File.Delete(file);
@@ -221,6 +251,10 @@ namespace Imagis.Tests
         {
             NewGallery("c.png");
             PictureBox img = Ui.Get<PictureBox>(form, "img");
+            Size window = form.Size, fitted = img.Size;
+            Ui.Call(form, "Form1_KeyDown", form, new KeyEventArgs(Keys.Escape));
+            Assert.AreEqual(window, form.Size, "Escape outside full screen");
+            Assert.AreEqual(fitted, img.Size);
             Ui.Call(form, "Form1_KeyDown", form, new KeyEventArgs(Keys.F2));
             Assert.AreEqual(52, img.Width, "zoom in: 105% of 50");
             Ui.Handle(form, "zoomOutToolStripMenuItem_Click");

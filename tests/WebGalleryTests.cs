@@ -94,7 +94,7 @@ namespace Imagis.Tests
             Directory.CreateDirectory(Path.Combine(style, "img"));
             try
             {
-                File.WriteAllText(Path.Combine(style, "Index.html"), "<!--EFFECTSQS(Grayscale)--><html><!--TITLEQS--><!--DATAQS--><!--FOOTQS--></html>");
+                File.WriteAllText(Path.Combine(style, "Index.html"), "<!--BACKCOLORQS(255,255,255)--><!--EFFECTSQS(Grayscale)--><html><!--TITLEQS--><!--DATAQS--><!--FOOTQS--></html>");
                 Settings.Default.galleryStyle = "GreyTest";
                 NewGallery("a.png");
                 Assert.IsTrue(Export());

@@ -23,6 +23,10 @@ namespace Imagis.Tests
         {
             Form1 withPicture = new Form1(System.IO.Path.Combine(pictures, "b.png"));
             Assert.AreEqual(new System.Drawing.Size(30, 40), Ui.Get<PictureBox>(withPicture, "img").Image.Size);
+            Ui.Call(withPicture, "img_MouseDoubleClick", null, null);
+            Ui.Handle(withPicture, "colorToolStripMenuItem_Click", Ui.Get<ToolStripMenuItem>(withPicture, "colorToolStripMenuItem"));
+            Ui.Get<Button>(withPicture, "bResetFilter").PerformClick();
+            Assert.AreEqual(new System.Drawing.Size(30, 40), Ui.Get<PictureBox>(withPicture, "img").Image.Size, "no gallery to reset from");
             withPicture.Close();
         }
 
